@@ -18,7 +18,7 @@ namespace Helpdesk.Tests
         public static readonly string Dir = Environment.GetEnvironmentVariable("SITE_DIR") ?? "../../../../../src";
 
         // Sent the way the page's jQuery calls are.
-        private static readonly HttpClient Client = new HttpClient { DefaultRequestHeaders = { { "X-Requested-With", "XMLHttpRequest" } } };
+        public static readonly HttpClient Client = new HttpClient { DefaultRequestHeaders = { { "X-Requested-With", "XMLHttpRequest" } } };
 
         public static string GetText(string path)
         {
@@ -29,12 +29,22 @@ namespace Helpdesk.Tests
 
         public static JsonElement Get(string path) => JsonDocument.Parse(GetText(path)).RootElement;
 
-        public static JsonElement Post(string path, params (string Name, string Value)[] form)
+        public static JsonElement Post(string path, HttpContent content)
         {
-            var content = new FormUrlEncodedContent(form.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
             var response = Client.PostAsync(Url + path, content).Result;
             return JsonDocument.Parse(response.Content.ReadAsStringAsync().Result).RootElement;
         }
+
+        public static JsonElement Post(string path, params (string Name, string Value)[] form) =>
+            Post(path, new FormUrlEncodedContent(form.Select(f => new KeyValuePair<string, string>(f.Name, f.Value))));
+
+        // The Add/Edit form as the page posts it.
+        public static JsonElement PostUser(string action, long rowid, string email, string name, long roleid, long groupid, long brandId) =>
+            Post("/Admin/User/" + action, ("rowid", rowid.ToString()), ("userid", email), ("username", name), ("roleid", roleid.ToString()),
+                ("groupid", groupid.ToString()), ("mobileno", "5551234"), ("isgrouphead", "2"), ("brand_id", brandId.ToString()));
+
+        public static JsonElement FindUser(string email) =>
+            Get("/Admin/User/GetUser").EnumerateArray().Single(u => u.GetProperty("user_id").GetString() == email);
 
         public static long Insert(string sql, params (string Name, object Value)[] parameters)
         {
