@@ -43,6 +43,14 @@ namespace Helpdesk.Tests
             Post("/Admin/User/" + action, ("rowid", rowid.ToString()), ("userid", email), ("username", name), ("roleid", roleid.ToString()),
                 ("groupid", groupid.ToString()), ("mobileno", "5551234"), ("isgrouphead", "2"), ("brand_id", brandId.ToString()));
 
+        // Adds a user through the page's AddUser and returns its GetUser row.
+        public static JsonElement AddUser(string email, string name, long roleid, long groupid, long brandId)
+        {
+            var response = PostUser("AddUser", 0, email, name, roleid, groupid, brandId);
+            Assert.False(response.TryGetProperty("ErrorMessage", out _), response.ToString());
+            return FindUser(email);
+        }
+
         public static JsonElement FindUser(string email) =>
             Get("/Admin/User/GetUser").EnumerateArray().Single(u => u.GetProperty("user_id").GetString() == email);
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Net.Http;
 using System.Text;
-using System.Text.Json;
 using Xunit;
 
 namespace Helpdesk.Tests
@@ -10,13 +9,6 @@ namespace Helpdesk.Tests
     {
         private static readonly long GroupId = Site.Insert("INSERT INTO tbl_group (group_name) VALUES (@name)", ("@name", "Support"));
         private static readonly long BrandId = Site.Insert("INSERT INTO tbl_brand (brand_name) VALUES (@name)", ("@name", "Acme"));
-
-        private static JsonElement AddUser(string email, long roleid, long brandId)
-        {
-            var response = Site.PostUser("AddUser", 0, email, "Test User", roleid, GroupId, brandId);
-            Assert.False(response.TryGetProperty("ErrorMessage", out _), response.ToString());
-            return Site.FindUser(email);
-        }
 
         [Fact]
         public void DropDownControlListsGroupsSeededRolesAndBrands()
@@ -32,7 +24,7 @@ namespace Helpdesk.Tests
         [Fact]
         public void AddedUserIsListedActiveAndUnverifiedWithEveryField()
         {
-            var user = AddUser("client@acme.test", 4, BrandId);
+            var user = Site.AddUser("client@acme.test", "Test User", 4, GroupId, BrandId);
 
             Assert.True(user.GetProperty("row_id").GetInt64() > 0);
             Assert.Equal("Test User", user.GetProperty("user_name").GetString());
@@ -51,7 +43,7 @@ namespace Helpdesk.Tests
         [Fact]
         public void AddingAnEmailThatAnotherUserHasIsRefused()
         {
-            AddUser("twice@help.test", 3, 0);
+            Site.AddUser("twice@help.test", "Test User", 3, GroupId, 0);
 
             var response = Site.PostUser("AddUser", 0, "TWICE@help.test", "Someone Else", 2, GroupId, 0);
 
@@ -62,7 +54,7 @@ namespace Helpdesk.Tests
         [Fact]
         public void UpdateUserChangesRoleBrandNameAndGroup()
         {
-            long rowid = AddUser("agent@help.test", 3, 0).GetProperty("row_id").GetInt64();
+            long rowid = Site.AddUser("agent@help.test", "Test User", 3, GroupId, 0).GetProperty("row_id").GetInt64();
             long otherGroup = Site.Insert("INSERT INTO tbl_group (group_name) VALUES (@name)", ("@name", "Billing"));
 
             Site.PostUser("UpdateUser", rowid, "agent@help.test", "Renamed", 4, otherGroup, BrandId);
@@ -78,7 +70,7 @@ namespace Helpdesk.Tests
         [Fact]
         public void DeactivatedUserIsListedInactiveUntilActivated()
         {
-            string rowid = AddUser("leaver@help.test", 2, 0).GetProperty("row_id").ToString();
+            string rowid = Site.AddUser("leaver@help.test", "Test User", 2, GroupId, 0).GetProperty("row_id").ToString();
 
             Site.Post("/Admin/User/deactivateuser", ("rowid", rowid));
             Assert.False(Site.FindUser("leaver@help.test").GetProperty("IsActive").GetBoolean());

@@ -6,12 +6,6 @@ namespace Helpdesk.Tests
 {
     public class VerificationAndListsTests
     {
-        private static long AddUser(string email, string name, long groupId)
-        {
-            Site.PostUser("AddUser", 0, email, name, 3, groupId, 0);
-            return Site.FindUser(email).GetProperty("row_id").GetInt64();
-        }
-
         private static string[] MailsTo(string email)
         {
             string folder = Path.Combine(Site.Dir, "App_Data", "Mail");
@@ -23,7 +17,7 @@ namespace Helpdesk.Tests
         [Fact]
         public void AddUserMailsTheVerificationAndResendVerificationMailsItAgain()
         {
-            AddUser("verify@help.test", "Vera", 0);
+            Site.AddUser("verify@help.test", "Vera", 3, 0, 0);
             Assert.Single(MailsTo("verify@help.test"));
 
             var response = Site.Post("/Admin/User/ResendVerification", ("userid", "verify@help.test"));
@@ -49,8 +43,8 @@ namespace Helpdesk.Tests
         public void ListsTheUsersKeptForThisUserWithTheirGroups(string table, string action)
         {
             long groupId = Site.Insert("INSERT INTO tbl_group (group_name) VALUES (@name)", ("@name", "Field " + action));
-            long viewer = AddUser("head-" + action + "@help.test", "Head", groupId);
-            long member = AddUser("member-" + action + "@help.test", "Member " + action, groupId);
+            long viewer = Site.AddUser("head-" + action + "@help.test", "Head", 3, groupId, 0).GetProperty("row_id").GetInt64();
+            long member = Site.AddUser("member-" + action + "@help.test", "Member " + action, 3, groupId, 0).GetProperty("row_id").GetInt64();
             Site.Insert("INSERT INTO " + table + " (row_id, view_row_id) VALUES (@viewer, @member)", ("@viewer", viewer), ("@member", member));
 
             var rows = Site.Get("/Admin/User/" + action + "?user_id=head-" + action + "%40help.test").EnumerateArray()
