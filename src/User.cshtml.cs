@@ -663,7 +663,7 @@ WriteLiteral("\',\r\n                success: function (jsonmain) {\r\n         
 "                              paginate: {\r\n                                    nex" +
 "t: \'&#8594;\', // or \'→\'\r\n                                    previous: \'&#8592;\' " +
 "// or \'←\'\r\n                                }\r\n                            }\r\n      " +
-"                  });\r\n\r\n                        $(\'#txtsearch\').on(\'keyup\', functi" +
+"                  });\r\n\r\n                        $(\'#txtsearch\').off(\'keyup\').on(\'keyup\', functi" +
 "on () {\r\n                            otable.search($(\'#txtsearch\').val()).draw();\r\n" +
 "                        });\r\n\r\n                        if ($(\"#filter\").length ==" +
 " 0) {\r\n                            var arr = [\r\n                                {" +

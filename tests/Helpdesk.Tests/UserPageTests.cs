@@ -11,6 +11,7 @@ namespace Helpdesk.Tests
 
             Assert.Contains("onclick=\"addnew();\">Add New</button>", html);
             Assert.Contains("$('#tblUsers').DataTable(", html);
+            Assert.Contains("$('#txtsearch').off('keyup').on('keyup',", html); // one search handler, however often the table reloads
             Assert.Contains("id=\"txtsearch\"", html);
             Assert.Contains("function OnError(", html);
             Assert.Contains("href=\"/Admin/User/TeamViewPermissions\"", html);
